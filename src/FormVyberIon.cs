@@ -23,7 +23,7 @@ namespace MPHTool
 
         private void buttonOk_Click(object sender, EventArgs e)
         {
-
+            selected_pos = comboBoxIon.SelectedIndex;
         }
     }
 }

@@ -25,7 +25,7 @@ namespace MPHTool
     {
         private EventHandler LogHandler;
 
-        private ConcurrentQueue<string> _queue;
+        private static ConcurrentQueue<string> _queue;
 
 
         // Thread signal.
@@ -53,7 +53,7 @@ namespace MPHTool
         }
 
 
-        private void Log(string text)
+        private static void Log(string text)
         {
             _queue.Enqueue(text);
         }
@@ -129,6 +129,7 @@ namespace MPHTool
                         {
                             content = "";
                         }
+                        Log(line + " -> " + content);
 
                         Send(handler, content + "\n");
                     }
