@@ -84,6 +84,7 @@ namespace MPHTool
                     while (returndata.IndexOf("\n") < 0)
                     {
                         bytesRead = clientStream.Read(data, 0, 1);
+                        if (bytesRead == 0) break;
                         returndata = returndata + System.Text.Encoding.ASCII.GetString(data, 0, bytesRead);
                     }
                     returndata = returndata.TrimEnd('\n');

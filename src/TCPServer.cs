@@ -144,6 +144,10 @@ namespace MPHTool
             {
                 handler.Close();
             }
+            catch (InvalidOperationException)
+            {
+                handler.Close();
+            }
         }
 
         private static void Send(Socket handler, String data)
