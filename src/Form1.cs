@@ -203,16 +203,7 @@ namespace MPHTool
                 {
                     TCPServer newServer = new TCPServer();
                     newServer.Init(textBoxNetAddress.Text, textBoxNetPort.Text, comboBoxPort.Text, timerLog_Tick, logQueue);
-                    Thread thread = new Thread(() =>
-                    {
-                        try
-                        {
-                            newServer.Listen();
-                        }
-                        catch (ObjectDisposedException)
-                        {
-                        }
-                    });
+                    Thread thread = new Thread(newServer.Listen);
                     thread.IsBackground = true;
                     thread.Start();
                     server = newServer;

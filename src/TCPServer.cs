@@ -70,7 +70,15 @@ namespace MPHTool
             { 
                 // Set the event to nonsignaled state.
                 allDone.Reset();
-                listener.BeginAccept(new AsyncCallback(AcceptCallback), listener);
+                try
+                {
+                    listener.BeginAccept(new AsyncCallback(AcceptCallback), listener);
+                }
+                catch (ObjectDisposedException)
+                {
+                    // Cleanup closed the listener: stop listening.
+                    return;
+                }
                 allDone.WaitOne();
             }
         }

@@ -20,16 +20,7 @@ namespace MPHTool.Tests
                 ConcurrentQueue<string> queue = new ConcurrentQueue<string>();
                 TCPServer server = new TCPServer();
                 server.Init("127.0.0.1", "0", instrument.Port, null, queue);
-                Thread thread = new Thread(() =>
-                {
-                    try
-                    {
-                        server.Listen();
-                    }
-                    catch (ObjectDisposedException)
-                    {
-                    }
-                });
+                Thread thread = new Thread(server.Listen);
                 thread.IsBackground = true;
                 thread.Start();
                 try
