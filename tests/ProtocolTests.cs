@@ -40,12 +40,12 @@ namespace MPHTool.Tests
             listener.Start();
             try
             {
-                Task hangingUp = hangUp ? listener.AcceptSocketAsync().ContinueWith(accept => { accept.Result.Receive(new byte[256]); accept.Result.Close(); }) : null;
+                if (hangUp) listener.AcceptSocketAsync().ContinueWith(accept => { accept.Result.Receive(new byte[256]); accept.Result.Close(); });
                 MphProtocol mph = new MphProtocol();
                 string port = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
                 Task connecting = Task.Run(() => mph.init("127.0.0.1", port));
-                Assert.True(((IAsyncResult)connecting).AsyncWaitHandle.WaitOne(5000));
-                Assert.Equal("Communication error: no reply from device.", connecting.Exception.InnerException.Message);
+                AggregateException error = Assert.Throws<AggregateException>(() => connecting.Wait(5000));
+                Assert.Equal("Communication error: no reply from device.", error.InnerException.Message);
                 mph.Close();
             }
             finally
