@@ -259,6 +259,7 @@ namespace MPHTool
             {
                 write("SETUP_ION " + no.ToString());
                 read_string = read();
+                if (read_string == "") break;
                 read_list = read_string.Split(splitchar);
 
                 if ((read_string.ToLower() != "na") && (!read_list[0].ToLower().Contains("unkn_cmd")))

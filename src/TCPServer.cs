@@ -60,7 +60,10 @@ namespace MPHTool
 
         public string GetStatus()
         {
-            return (COMport.version + " " + COMport.status());
+            lock (COMport)
+            {
+                return (COMport.version + " " + COMport.status());
+            }
         }
 
         public void Listen()
@@ -128,14 +131,17 @@ namespace MPHTool
                         // Forward the line to the instrument and send its reply back to the client.
                         line = state.content.Substring(0, state.content.IndexOf("\n"));
                         state.content = state.content.Substring(state.content.IndexOf("\n") + 1);
-                        COMport.write(line);
-                        try
+                        lock (COMport)
                         {
-                            content = COMport.read();
-                        }
-                        catch (System.TimeoutException) 
-                        {
-                            content = "";
+                            COMport.write(line);
+                            try
+                            {
+                                content = COMport.read();
+                            }
+                            catch (System.TimeoutException) 
+                            {
+                                content = "";
+                            }
                         }
                         Log(line + " -> " + content);
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
@@ -119,6 +120,23 @@ namespace MPHTool.Tests
                 }
                 Assert.Equal(2, mph.GetSelectedIon());
                 Assert.Equal(-1, mph.SelectIon(4));
+            }
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                // An instrument that gives its version and then no more replies.
+                listener.AcceptSocketAsync().ContinueWith(accept => { accept.Result.Receive(new byte[256]); accept.Result.Send(Encoding.ASCII.GetBytes("MPH471\n")); });
+                MphProtocol silent = new MphProtocol();
+                silent.init("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port.ToString());
+                Task<List<string>> listing = Task.Run(() => silent.GetIons());
+                Assert.True(listing.Wait(5000));
+                Assert.Empty(listing.Result);
+                silent.Close();
+            }
+            finally
+            {
+                listener.Stop();
             }
         }
 

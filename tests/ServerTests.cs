@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Concurrent;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 // The server answers on the thread pool within the client's 500 ms read timeout: no other test may crowd it.
@@ -30,6 +32,13 @@ namespace MPHTool.Tests
                     Assert.Equal("MPH373", mph.version);
                     mph.SetMode("CONDUCTO");
                     Assert.Equal("CONDUCTO", mph.GetMode());
+                    // A second client asking at the same time gets its own replies.
+                    MphProtocol other = new MphProtocol();
+                    other.init("127.0.0.1", ((IPEndPoint)TCPServer.listener.LocalEndPoint).Port.ToString());
+                    Task<bool> pinging = Task.Run(() => Enumerable.Range(0, 200).All(i => other.status() == "OK"));
+                    Assert.True(Enumerable.Range(0, 200).All(i => mph.GetMode() == "CONDUCTO"));
+                    Assert.True(pinging.Result);
+                    other.Close();
                     mph.Close();
                     Assert.Contains("MODE: CONDUCTO -> OK", queue);
                     Assert.Contains("MODE? -> CONDUCTO", queue);
