@@ -37,17 +37,26 @@ namespace MPHTool.Tests
         [InlineData(true)]
         public void SilentOrClosedInstrumentGivesNoReplyError(bool hangUp)
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            try
+            Action<Socket> hangingUp = socket => { socket.Receive(new byte[256]); socket.Close(); };
+            WithTcpInstrument(hangUp ? hangingUp : null, port =>
             {
-                if (hangUp) listener.AcceptSocketAsync().ContinueWith(accept => { accept.Result.Receive(new byte[256]); accept.Result.Close(); });
                 MphProtocol mph = new MphProtocol();
-                string port = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
                 Task connecting = Task.Run(() => mph.init("127.0.0.1", port));
                 AggregateException error = Assert.Throws<AggregateException>(() => connecting.Wait(5000));
                 Assert.Equal("Communication error: no reply from device.", error.InnerException.Message);
                 mph.Close();
+            });
+        }
+
+        // Listens where an instrument would and, when given, lets answer serve the one connection.
+        private static void WithTcpInstrument(Action<Socket> answer, Action<string> use)
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                if (answer != null) listener.AcceptSocketAsync().ContinueWith(accept => answer(accept.Result));
+                use(((IPEndPoint)listener.LocalEndpoint).Port.ToString());
             }
             finally
             {
@@ -121,23 +130,16 @@ namespace MPHTool.Tests
                 Assert.Equal(2, mph.GetSelectedIon());
                 Assert.Equal(-1, mph.SelectIon(4));
             }
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            try
+            // An instrument that gives its version and then no more replies.
+            WithTcpInstrument(socket => { socket.Receive(new byte[256]); socket.Send(Encoding.ASCII.GetBytes("MPH471\n")); }, port =>
             {
-                // An instrument that gives its version and then no more replies.
-                listener.AcceptSocketAsync().ContinueWith(accept => { accept.Result.Receive(new byte[256]); accept.Result.Send(Encoding.ASCII.GetBytes("MPH471\n")); });
                 MphProtocol silent = new MphProtocol();
-                silent.init("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port.ToString());
+                silent.init("127.0.0.1", port);
                 Task<List<string>> listing = Task.Run(() => silent.GetIons());
                 Assert.True(listing.Wait(5000));
                 Assert.Empty(listing.Result);
                 silent.Close();
-            }
-            finally
-            {
-                listener.Stop();
-            }
+            });
         }
 
         [Fact]

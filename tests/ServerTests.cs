@@ -27,14 +27,15 @@ namespace MPHTool.Tests
                 thread.Start();
                 try
                 {
+                    string port = ((IPEndPoint)TCPServer.listener.LocalEndPoint).Port.ToString();
                     MphProtocol mph = new MphProtocol();
-                    mph.init("127.0.0.1", ((IPEndPoint)TCPServer.listener.LocalEndPoint).Port.ToString());
+                    mph.init("127.0.0.1", port);
                     Assert.Equal("MPH373", mph.version);
                     mph.SetMode("CONDUCTO");
                     Assert.Equal("CONDUCTO", mph.GetMode());
                     // A second client asking at the same time gets its own replies.
                     MphProtocol other = new MphProtocol();
-                    other.init("127.0.0.1", ((IPEndPoint)TCPServer.listener.LocalEndPoint).Port.ToString());
+                    other.init("127.0.0.1", port);
                     Task<bool> pinging = Task.Run(() => Enumerable.Range(0, 200).All(i => other.status() == "OK"));
                     Assert.True(Enumerable.Range(0, 200).All(i => mph.GetMode() == "CONDUCTO"));
                     Assert.True(pinging.Result);
