@@ -25,8 +25,7 @@ namespace MPHTool
         public string status()
         {
             write("PING");
-            string status = read();
-            return status;
+            return read();
         }
 
         private void SetupInternals()
@@ -296,8 +295,7 @@ namespace MPHTool
         public float GetTemp()
         {
             write("TEMP");
-            float temp = (float)read_double() - 273.2f;
-            return temp;
+            return (float)read_double() - 273.2f;
         }
 
         public float GetCLSlope()
